@@ -1,0 +1,4 @@
+// The larger program's own namespace, which no registry serves; the files here name it in a using directive and call none of its members.
+namespace TrmCap
+{
+}
