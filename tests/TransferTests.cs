@@ -1,6 +1,5 @@
 using System.Reflection;
 using Newtonsoft.Json.Linq;
-using TransferLibrary;
 using Xunit;
 
 namespace TransferLibrary.Tests
