@@ -16,6 +16,10 @@ namespace Example
             while ((satir = Console.ReadLine()) != null)
             {
                 string[] alanlar = satir.Split(';');
+                if (alanlar.Length <= Math.Max(baslik.PoliceNo, Math.Max(baslik.SigortaliAdi, baslik.BrutPrim)))
+                {
+                    continue;
+                }
                 Console.WriteLine("PoliceNo: " + alanlar[baslik.PoliceNo] + ", SigortaliAdi: " + alanlar[baslik.SigortaliAdi] + ", BrutPrim: " + alanlar[baslik.BrutPrim]);
             }
         }
