@@ -11,12 +11,13 @@ namespace Example
             baslik.PoliceNo = 0;
             baslik.SigortaliAdi = 1;
             baslik.BrutPrim = 2;
+            int sonSutun = Math.Max(baslik.PoliceNo, Math.Max(baslik.SigortaliAdi, baslik.BrutPrim));
 
             string satir;
             while ((satir = Console.ReadLine()) != null)
             {
                 string[] alanlar = satir.Split(';');
-                if (alanlar.Length <= Math.Max(baslik.PoliceNo, Math.Max(baslik.SigortaliAdi, baslik.BrutPrim)))
+                if (alanlar.Length <= sonSutun)
                 {
                     continue;
                 }
